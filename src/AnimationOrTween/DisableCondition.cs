@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace AnimationOrTween
+{
+	public enum DisableCondition
+	{
+		/// <summary>
+		/// Signs match Direction: -1 after reverse, 1 after forward, and 0 leaves the object
+		/// enabled.
+		/// </summary>
+		DisableAfterReverse = -1,
+		DoNotDisable = 0,
+		DisableAfterForward = 1,
+	}
+}
