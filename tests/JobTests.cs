@@ -147,7 +147,12 @@ public class JobTests : Game
 		Assert.True(Get<Collider>("PimpleRemover").enabled);
 		Assert.Equal("Remove Pimples By Pimple Remover", Get<UILabel>("InformationLabel").text);
 		Tap("Spray", "PimpleRemoverOnDrag");
-		Touch("PimpleTip", "Pimples");
+		Collider[] pimples = Find("Pimples").transform.GetComponentsInChildren<Collider>();
+		foreach (Collider pimple in pimples.Take(6))
+			Host.Touch(Get<Collider>("PimpleTip"), pimple, 0);
+		Assert.True(Get<Collider>("PimpleRemover").enabled);
+		Host.Touch(Get<Collider>("PimpleTip"), pimples[6], 0);
+		Assert.False(Get<Collider>("PimpleRemover").enabled);
 		Assert.All(Find("Pimples").transform.GetComponentsInChildren<TweenAlpha>(), t => Assert.Equal(Direction.Forward, t.direction));
 		Wait(2.1f);
 		Assert.True(Get<Collider>("EyeLidsRemover").enabled);
