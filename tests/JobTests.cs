@@ -204,7 +204,7 @@ public class JobTests : Game
 		Tap("Final", "DressGridButton");
 		Assert.Equal("dress", Get<AudioSource>("Final").clip.name);
 		Tap("DressGrid", "Dress4Function");
-		Tap("HairGrid", "Hair10Function");
+		Tap("HairGrid", "Hair12Function");
 		Tap("HairGrid", "Hair13Function");
 		Tap("NecklaceGrid", "Necklace13");
 		Tap("EarGrid", "EarRings11");
@@ -253,10 +253,11 @@ public class JobTests : Game
 		foreach (var (name, method) in new[] { ("Heart", "tweens"), ("HeartMoving", "RotateHeart"), ("Star", "Tweens") })
 		{
 			UITweener[] tweens = Find(name).GetComponents<UITweener>();
-			Tap(name, method);
-			Assert.All(tweens, t => Assert.Equal(Direction.Reverse, t.direction));
-			Tap(name, method);
-			Assert.All(tweens, t => Assert.Equal(Direction.Forward, t.direction));
+			foreach (Direction direction in new[] { Direction.Reverse, Direction.Forward, Direction.Reverse })
+			{
+				Tap(name, method);
+				Assert.All(tweens, t => Assert.Equal(direction, t.direction));
+			}
 		}
 		Assert.InRange(Get<TweenScale>("Star").duration, 1, 2);
 	}
