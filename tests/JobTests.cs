@@ -141,10 +141,12 @@ public class JobTests : Game
 	{
 		ToSpray();
 		Tap("Spray", "SprayOnDrag");
+		Assert.True(Get<ParticleEmitter>("WhiteSmoke").emit);
 		Touch("SprayTool", "Face", 1.9f);
 		Assert.False(Get<Collider>("PimpleRemover").enabled);
 		Touch("SprayTool", "Face", 0.2f);
 		Assert.True(Get<Collider>("PimpleRemover").enabled);
+		Assert.False(Get<ParticleEmitter>("WhiteSmoke").emit);
 		Assert.Equal("Remove Pimples By Pimple Remover", Get<UILabel>("InformationLabel").text);
 		Tap("Spray", "PimpleRemoverOnDrag");
 		Collider[] pimples = Find("Pimples").transform.GetComponentsInChildren<Collider>();
