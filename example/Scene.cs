@@ -143,7 +143,7 @@ public static class Scene
 		makeupScript.FacePowderGrid = Make("FacePowderGrid", makeup);
 		makeupScript.ThisUI = makeup;
 		makeupScript.NextUI = final;
-		makeupScript.LensName = Names("lens_", 12);
+		makeupScript.LensName = new[] { "lens_12" }.Concat(Names("lens_", 11)).ToArray();
 		makeupScript.BrowNames = Names("brow_", 16);
 		makeupScript.LipsName = Names("lips_", 11);
 		makeupScript.LinerNames = Names("eyeliner_", 8);

@@ -180,9 +180,9 @@ public class JobTests : Game
 		Tap("Makeup", "Lips11");
 		Tap("Makeup", "EyeLiner8");
 		Tap("Makeup", "FacePowder10");
-		Assert.Equal(new[] { "lens_4", "brow_2", "lips_11", "eyeliner_8", "eyeliner_closed_8", "powder_10" },
+		Assert.Equal(new[] { "lens_3", "brow_2", "lips_11", "eyeliner_8", "eyeliner_closed_8", "powder_10" },
 			new[] { HelperClass.EyeLensName, HelperClass.EyeBrowName, HelperClass.LipsName, HelperClass.EyeLinerOpen, HelperClass.EyeLinerClose, HelperClass.FacePowderName });
-		Assert.Equal(new[] { "lens_4", "brow_2", "lips_11", "eyeliner_8", "eyeliner_closed_8", "powder_10" },
+		Assert.Equal(new[] { "lens_3", "brow_2", "lips_11", "eyeliner_8", "eyeliner_closed_8", "powder_10" },
 			new[] { "EyeLens", "EyeBrow", "Lips", "EyeLiner", "ClosedEyeLiner", "FacePowder" }.Select(n => Get<UISprite>(n).spriteName));
 		Wait(1.9f);
 		Assert.False(Get<UISprite>("MakeupNext").enabled);

@@ -51,11 +51,11 @@ public class RuleTests : Game
 	}
 
 	[Fact]
-	public void Lens12TakesTheFirstLensName()
+	public void Lens12TakesTheLensNameAtIndexZero()
 	{
 		Tap("Makeup", "Lens12");
-		Assert.Equal("lens_1", HelperClass.EyeLensName);
-		Assert.Equal("lens_1", Get<UISprite>("EyeLens").spriteName);
+		Assert.Equal("lens_12", HelperClass.EyeLensName);
+		Assert.Equal("lens_12", Get<UISprite>("EyeLens").spriteName);
 	}
 
 	[Fact]
