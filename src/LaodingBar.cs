@@ -24,7 +24,7 @@ public class LaodingBar : MonoBehaviour {
             // reaches 0.9 in 90 frames.
             FilledSprite.fillAmount += Speed;
             // Triggers at 0.9, not 1, so the fade-out starts before the bar looks complete.
-            if (FilledSprite.fillAmount >= .9f)
+            if (FilledSprite.fillAmount >= .9f && Toggle == false)
             {
                 GetComponent<TweenAlpha>().PlayReverse();
                 StartCoroutine(WaitABit());
@@ -34,12 +34,12 @@ public class LaodingBar : MonoBehaviour {
 
     IEnumerator WaitABit()
     {
-        // Toggle stays false until the first wait finishes, so the reset happens once per run.
+        // Toggle is set as the bar first reaches 0.9, so the fade and the reset start once per run.
         if (Toggle == false)
         {
+            Toggle = true;
             yield return new WaitForSeconds(1);
             Fill = false;
-            Toggle = true;
             FilledSprite.fillAmount = 0;
         }
         else
@@ -51,7 +51,8 @@ public class LaodingBar : MonoBehaviour {
     public void LoadingEffect(float a)
     {
         // Speed is a per-frame increment. Calling this again restarts the bar from empty and
-        // allows another reset.
+        // allows another reset; a reset still waiting from the run before is dropped.
+        StopAllCoroutines();
         GetComponent<TweenAlpha>().PlayForward();
         FilledSprite.fillAmount = 0;
         Fill = true;

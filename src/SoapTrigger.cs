@@ -51,6 +51,7 @@ public class SoapTrigger : MonoBehaviour {
 				// returned.
 				Bubbles = BubblesParent.GetComponentsInChildren<BoxCollider>();
 				GoBack = true;
+				PercentageLabel.text = "100%";
 
 				DisableBadSpots();
 				GameObject.Find("MainShower").GetComponent<BoxCollider>().enabled = true;

@@ -37,6 +37,7 @@ public class SpoonTrigger : MonoBehaviour {
 			// Keep this equal to the divisor in Update so the label reads 100% when the step ends.
 			if(i >= 2087) {
 				GoBack = true;
+				PercentageLabel.text = "100%";
 				// The shower can only hit once the spoon is finished.
 				GameObject.Find("MainShower").GetComponent<BoxCollider>().enabled = true;
 				this.transform.parent.GetComponent<BoxCollider>().enabled = false;

@@ -87,7 +87,7 @@ public class JobTests : Game
 		ToWashing();
 		Tap("Washing", "SoapOnDrag");
 		Touch("Soap", "Spots");
-		Assert.Equal("99%", Get<UILabel>("PercentageLabel").text);
+		Assert.Equal("100%", Get<UILabel>("PercentageLabel").text);
 		Assert.True(Get<Collider>("MainShower").enabled);
 		Wait(1.1f);
 		Assert.Equal("Use Shower To Wash her Face", Get<UILabel>("PercentageLabel").text);
@@ -111,7 +111,7 @@ public class JobTests : Game
 		Tap("Cream", "SpoonOnDrag");
 		Touch("SpoonTip", "CreamSpots");
 		Assert.All(Find("CreamSpots").transform.GetComponentsInChildren<UISprite>(), s => Assert.True(s.enabled));
-		Assert.Equal("99%", Get<UILabel>("PercentageLabel").text);
+		Assert.Equal("100%", Get<UILabel>("PercentageLabel").text);
 		Wait(2.1f);
 		Assert.Equal("Use Shower To Wash her Face", Get<UILabel>("PercentageLabel").text);
 		Tap("Cream", "ShowerOnDrag");

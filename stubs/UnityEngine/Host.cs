@@ -18,7 +18,7 @@ namespace UnityEngine
 		internal static bool mouseHeld;
 		internal static Vector3 mousePosition;
 		static readonly List<(MonoBehaviour script, string method, double due)> invokes = new List<(MonoBehaviour, string, double)>();
-		static readonly List<(IEnumerator routine, double due)> coroutines = new List<(IEnumerator, double)>();
+		static readonly List<(MonoBehaviour script, IEnumerator routine, double due)> coroutines = new List<(MonoBehaviour, IEnumerator, double)>();
 		static readonly List<Collider[]> contacts = new List<Collider[]>();
 		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
@@ -63,7 +63,7 @@ namespace UnityEngine
 			foreach (var step in coroutines.FindAll(c => c.due <= time))
 			{
 				coroutines.Remove(step);
-				Resume(step.routine);
+				Resume(step.script, step.routine);
 			}
 			foreach (MonoBehaviour script in Scripts.FindAll(Live))
 				Send(script, "OnGUI");
@@ -109,17 +109,22 @@ namespace UnityEngine
 		}
 
 		/// <summary>Runs to the first yield at once, as Unity does.</summary>
-		internal static void StartCoroutine(IEnumerator routine)
+		internal static void StartCoroutine(MonoBehaviour script, IEnumerator routine)
 		{
-			Resume(routine);
+			Resume(script, routine);
 		}
 
-		static void Resume(IEnumerator routine)
+		internal static void StopAllCoroutines(MonoBehaviour script)
+		{
+			coroutines.RemoveAll(c => c.script == script);
+		}
+
+		static void Resume(MonoBehaviour script, IEnumerator routine)
 		{
 			if (!routine.MoveNext())
 				return;
 			WaitForSeconds wait = routine.Current as WaitForSeconds;
-			coroutines.Add((routine, wait != null ? time + wait.seconds - 1e-6 : time + Time.deltaTime / 2));
+			coroutines.Add((script, routine, wait != null ? time + wait.seconds - 1e-6 : time + Time.deltaTime / 2));
 		}
 
 		/// <summary>Calls the method, public or private, if the script has it.</summary>

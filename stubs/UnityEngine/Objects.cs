@@ -199,7 +199,12 @@ namespace UnityEngine
 
 		public void StartCoroutine(IEnumerator routine)
 		{
-			Host.StartCoroutine(routine);
+			Host.StartCoroutine(this, routine);
+		}
+
+		public void StopAllCoroutines()
+		{
+			Host.StopAllCoroutines(this);
 		}
 	}
 
