@@ -6,11 +6,11 @@ public class CreamScene : MonoBehaviour {
 	public UICursor Shower;
 	public GameObject Bubbles;
 
-	private SpoonTrigger t;
+	private SpoonTrigger spoonTrigger;
 	private bool Toggle = false;
 	// Use this for initialization
 	void Start () {
-		t = FindObjectOfType<SpoonTrigger> ();
+		spoonTrigger = FindObjectOfType<SpoonTrigger> ();
 	}
 	
 	// Update is called once per frame
@@ -19,7 +19,7 @@ public class CreamScene : MonoBehaviour {
 		// their colliders are handed to the spoon trigger.
 		if(FindObjectOfType<LaodingBar> ().FilledSprite.fillAmount >= 1 && !Toggle) {
 			Bubbles.SetActive(true);
-			t.Bubbles = t.BubblesParent.GetComponentsInChildren<BoxCollider>();
+			spoonTrigger.Bubbles = spoonTrigger.BubblesParent.GetComponentsInChildren<BoxCollider>();
 			Toggle = true;
 		}
 	}

@@ -3,7 +3,7 @@ using UnityEngine;
 public class CreamShowerTrigger : MonoBehaviour {
 
 	public string Tag;		
-	private int i = 0;
+	private int count = 0;
 	private bool GoBack;
 	public GameObject ThisUI;
 	public GameObject NextUI;
@@ -23,11 +23,11 @@ public class CreamShowerTrigger : MonoBehaviour {
 	
 	void OnTriggerEnter(Collider collide) {
 		if (collide.tag == Tag) {
-			i++;
+			count++;
 			// Disabling the collider makes each tagged object count only once.
 			collide.GetComponent<BoxCollider>().enabled = false;
 			collide.GetComponent<UISprite>().enabled = false;	
-			if(i >= 2087) {
+			if(count >= 2087) {
 				GoBack = true;
 				GetComponent<UICursor>().enabled = false;
 				transform.FindChild("WaterFall").GetComponent<ParticleEmitter>().emit = false;

@@ -4,9 +4,9 @@ public class DisbaleSpriteTrigger : MonoBehaviour {
 
 	public string Tag;
 
-	int i;
+	int count;
 
-	WashingScene obj;
+	WashingScene washingScene;
 
 	bool GoBack;
 
@@ -18,7 +18,7 @@ public class DisbaleSpriteTrigger : MonoBehaviour {
 
 	void OnEnable(){
 
-		obj = FindObjectOfType<WashingScene> ();
+		washingScene = FindObjectOfType<WashingScene> ();
 	
 	}
 
@@ -39,15 +39,15 @@ public class DisbaleSpriteTrigger : MonoBehaviour {
 		
 		if (collide.tag == Tag) {
 
-			i ++;
+			count ++;
 			collide.GetComponent<BoxCollider> ().enabled = false;
 			collide.GetComponent<UISprite>().enabled = false;
 
-			if(i >= 1633){
+			if(count >= 1633){
 
 				GoBack = true;
 				this.GetComponent<UICursor>().enabled = false;
-				obj.ShowerParticles.emit = false;
+				washingScene.ShowerParticles.emit = false;
 
 				source.Stop();
 				source.loop = false;

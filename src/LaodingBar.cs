@@ -48,7 +48,7 @@ public class LaodingBar : MonoBehaviour {
         }
     }
 
-    public void LoadingEffect(float a)
+    public void LoadingEffect(float speed)
     {
         // Speed is a per-frame increment. Calling this again restarts the bar from empty and
         // allows another reset; a reset still waiting from the run before is dropped.
@@ -57,7 +57,7 @@ public class LaodingBar : MonoBehaviour {
         FilledSprite.fillAmount = 0;
         Fill = true;
         Toggle = false;
-        Speed = a;
+        Speed = speed;
     }
 
 }

@@ -9,7 +9,7 @@ public class MainSelection : MonoBehaviour
 	public GameObject particals;
 	public AudioClip[] clips;
 	public UIPanel ThisPanel;
-	bool check; 
+	bool fading; 
 
 	void OnEnable()
 	{
@@ -36,7 +36,7 @@ public class MainSelection : MonoBehaviour
 	// Update is called once per frame
 	void Update () {
 
-		if(check)
+		if(fading)
 		{
 			// Not scaled by time: 0.008 per frame fades the panel out in 125 frames, about 2.1
 			// seconds at 60 fps.
@@ -100,7 +100,7 @@ public class MainSelection : MonoBehaviour
 	public void next ()
 	{
 		NextButton.enabled =false;
-		check = true;
+		fading = true;
 		particals.GetComponent<ParticleEmitter>().emit = false;
 		// At 60 fps, 1 second of fading takes ThisPanel's alpha down to about 0.52 before the next
 		// screen appears.

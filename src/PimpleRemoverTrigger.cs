@@ -8,7 +8,7 @@ public class PimpleRemoverTrigger: MonoBehaviour {
 	
 	public string Tag;
 	public GameObject Parent;
-	int i = 0;
+	int count = 0;
 	public Transform Target;
 	bool GoBack;
 	
@@ -16,7 +16,7 @@ public class PimpleRemoverTrigger: MonoBehaviour {
 	void OnEnable () {
 	
 		// Reset on each enable, so every activation needs seven fresh hits.
-		i = 0;
+		count = 0;
 		
 	}
 	
@@ -37,14 +37,14 @@ public class PimpleRemoverTrigger: MonoBehaviour {
 		
 		if(collide.tag == Tag){
 		
-			i ++;
+			count ++;
 			GetComponent<AudioSource>().Play();
 			collide.GetComponent<TweenAlpha>().PlayForward();
-			// Disabling the hit collider stops it from counting again on later frames, so i counts
+			// Disabling the hit collider stops it from counting again on later frames, so count holds
 			// distinct pimples.
 			collide.GetComponent<BoxCollider>().enabled = false;
 			
-			if(i == 7){
+			if(count == 7){
 			
 				Parent.GetComponentInParent<BoxCollider>().enabled = false;
 				

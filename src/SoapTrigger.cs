@@ -3,7 +3,7 @@ using UnityEngine;
 public class SoapTrigger : MonoBehaviour {
 
 	public string Tag;
-	int i;
+	int count;
 	bool GoBack;
 
 	public Transform BubblesParent;
@@ -16,14 +16,14 @@ public class SoapTrigger : MonoBehaviour {
 
 	void Start () {
 	
-		i = 0;
+		count = 0;
 	}
 	
 	void Update () {
 
 		// Hits out of 1630 as a percentage. For example, 815 hits gives 50. The label first
 		// updates at 17 hits (about 1%) and stops updating once GoBack is set.
-		percentage = ((float)i / 1630) * 100;
+		percentage = ((float)count / 1630) * 100;
 		if (percentage >= 1 && !GoBack) {
 		
 			PercentageLabel.text = ((int)percentage).ToString() + "%";
@@ -40,12 +40,12 @@ public class SoapTrigger : MonoBehaviour {
 	
 		if (collide.tag == Tag) {
 			
-			i ++;
+			count ++;
 			// Turning off the collider makes each bubble count only once.
 			collide.GetComponent<BoxCollider> ().enabled = false;
 			collide.GetComponent<UISprite>().enabled = true;
 
-			if(i >= 1630){
+			if(count >= 1630){
 
 				// Gathered while the bubble colliders are still off; disabled components are still
 				// returned.

@@ -9,7 +9,7 @@ public class SparyTrigger : MonoBehaviour {
 	public string Tag;
 	float timer;
 	bool GoBack;
-	EyeLidsAndPimpleRemover obj;
+	EyeLidsAndPimpleRemover remover;
 	public AudioSource CameraAudioSource;
 	public AudioClip clip;
 	public Transform Target;
@@ -19,7 +19,7 @@ public class SparyTrigger : MonoBehaviour {
 		
 		// Seconds of contact left; it only drops while touching and is never reset.
 		timer = 2;
-		obj = FindObjectOfType<EyeLidsAndPimpleRemover>();
+		remover = FindObjectOfType<EyeLidsAndPimpleRemover>();
 		
 	}
 	
@@ -47,7 +47,7 @@ public class SparyTrigger : MonoBehaviour {
 				GoBack = true;
 				GetComponent<UICursor>().enabled = false;
 				GetComponent<BoxCollider>().enabled = false;
-				obj.WhiteSmoke.emit = false;
+				remover.WhiteSmoke.emit = false;
 				GameObject.Find("PimpleRemover").GetComponent<BoxCollider>().enabled = true;
 				GameObject.Find("InformationLabel").GetComponent<UILabel>().text = "Remove Pimples By Pimple Remover";
 				

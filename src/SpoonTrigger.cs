@@ -3,7 +3,7 @@ using UnityEngine;
 public class SpoonTrigger : MonoBehaviour {
 
 	public string Tag;		
-	private int i = 0;
+	private int count = 0;
 	private bool GoBack = false;
 	public Transform BubblesParent;
 	[HideInInspector]
@@ -12,14 +12,14 @@ public class SpoonTrigger : MonoBehaviour {
 	private float percentage;
 	// Use this for initialization
 	void Start () {
-		i = 0;
+		count = 0;
 	}
 	
 	// Update is called once per frame
 	void Update () {
-		// Example: i = 1044 gives 50.02, shown as "50%". Below i = 21 the value is under 1, so the
-		// label is left unchanged.
-		percentage = ((i/2087f)*100);
+		// Example: count = 1044 gives 50.02, shown as "50%". Below count = 21 the value is under 1, so
+		// the label is left unchanged.
+		percentage = ((count/2087f)*100);
 		if(percentage >= 1 && !GoBack) {
 			PercentageLabel.text = (int)percentage + "%";
 		}
@@ -31,11 +31,11 @@ public class SpoonTrigger : MonoBehaviour {
 	void OnTriggerEnter(Collider collide) {
 		// The spoon reveals each sprite, while the shower later hides them.
 		if (collide.tag == Tag) {
-			i++;
+			count++;
 			collide.GetComponent<BoxCollider>().enabled = false;
 		    collide.GetComponent<UISprite>().enabled = true;	
 			// Keep this equal to the divisor in Update so the label reads 100% when the step ends.
-			if(i >= 2087) {
+			if(count >= 2087) {
 				GoBack = true;
 				PercentageLabel.text = "100%";
 				// The shower can only hit once the spoon is finished.

@@ -5,7 +5,7 @@ public class Temp : MonoBehaviour {
 
 	public Texture2D d;
 
-	Image i;
+	Image image;
 
 	public UITexture Hello;
 
