@@ -65,7 +65,7 @@ public class PimpleRemoverTrigger: MonoBehaviour {
 		GameObject.Find("InformationLabel").GetComponent<UILabel>().text = "Remove Eye Lids by Eye Lid's Remover";
 		GoBack = true;
 		Parent.GetComponentInParent<UICursor>().enabled = false;
-		Parent.transform.rotation = Quaternion.Euler(0,0,0);
+		Parent.transform.rotation = Quaternion.identity;
 		
 	}
 	

@@ -39,7 +39,7 @@ public class WashingScene : MonoBehaviour {
 		GameObject.Find ("Shower").GetComponent<UISprite> ().spriteName = "Shower2"; 
 		ShowerParticles.emit = true;
 
-		(GameObject.Find("PercentageLabel")).GetComponent<UILabel>().text = string.Empty;
+		GameObject.Find("PercentageLabel").GetComponent<UILabel>().text = string.Empty;
 
 		this.GetComponent<AudioSource>().clip = ShowerSound;
 		this.GetComponent<AudioSource> ().Play ();
