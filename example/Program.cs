@@ -21,19 +21,19 @@ while ((line = Console.ReadLine()) != null)
 		continue;
 	Console.WriteLine("> " + line.Trim());
 	if (words[0] == "wait")
-		Host.Run(Seconds(words[1]));
+		Host.Run(Number(words[1]));
 	else if (words[0] == "touch")
 		foreach (Collider target in Find(words[2]).transform.GetComponentsInChildren<Collider>())
-			Host.Touch(Find(words[1]).GetComponent<Collider>(), target, words.Length > 3 ? Seconds(words[3]) : 0);
+			Host.Touch(Find(words[1]).GetComponent<Collider>(), target, words.Length > 3 ? Number(words[3]) : 0);
 	else if (words[0] == "mouse")
-		Host.Mouse(words[1] != "up", words[1] == "up" ? Input.mousePosition : new Vector3(Seconds(words[1]), Seconds(words[2]), 0));
+		Host.Mouse(words[1] != "up", words[1] == "up" ? Input.mousePosition : new Vector3(Number(words[1]), Number(words[2]), 0));
 	else if (words[0] == "show")
 		Show(Find(words[1]));
 	else
 		Find(words[0]).SendMessage(words[1]);
 }
 
-static float Seconds(string word)
+static float Number(string word)
 {
 	return float.Parse(word, CultureInfo.InvariantCulture);
 }
